@@ -8,7 +8,7 @@ namespace Languages {
     /// concrete class. Each string property returns the caption or message for that pack's culture;
     /// a pack missing a member fails to compile rather than showing a blank label at runtime.
     /// </summary>
-    public interface ILanguage {
+    public partial interface ILanguage {
         /// <summary>
         /// Exposed so callers can look up keys that have no dedicated property; the resource base
         /// name must match the embedded resource of the implementing pack.
