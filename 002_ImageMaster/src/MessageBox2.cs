@@ -230,41 +230,41 @@ namespace ImageMaster
         switch (_buttons)
         {
           case MessageBoxButtons2.Ok:
-            button1.Text = ImageMaster.Languages.Current.Language.OkButton;
+            button1.Text = Languages.Current.Language.OkButton;
             button1.Visible = true;
             break;
           case MessageBoxButtons2.OkCancel:
-            button1.Text = ImageMaster.Languages.Current.Language.CancelButton;
+            button1.Text = Languages.Current.Language.CancelButton;
             button1.Visible = true;
-            button2.Text = ImageMaster.Languages.Current.Language.OkButton;
+            button2.Text = Languages.Current.Language.OkButton;
             button2.Visible = true;
             break;
           case MessageBoxButtons2.AbortRetryIgnore:
-            button1.Text = ImageMaster.Languages.Current.Language.IgnoreButton;
+            button1.Text = Languages.Current.Language.IgnoreButton;
             button1.Visible = true;
-            button2.Text = ImageMaster.Languages.Current.Language.RetryButton;
+            button2.Text = Languages.Current.Language.RetryButton;
             button2.Visible = true;
-            button3.Text = ImageMaster.Languages.Current.Language.AbortButton;
+            button3.Text = Languages.Current.Language.AbortButton;
             button3.Visible = true;
             break;
           case MessageBoxButtons2.YesNoCancel:
-            button1.Text = ImageMaster.Languages.Current.Language.CancelButton;
+            button1.Text = Languages.Current.Language.CancelButton;
             button1.Visible = true;
-            button2.Text = ImageMaster.Languages.Current.Language.NoButton;
+            button2.Text = Languages.Current.Language.NoButton;
             button2.Visible = true;
-            button3.Text = ImageMaster.Languages.Current.Language.YesButton;
+            button3.Text = Languages.Current.Language.YesButton;
             button3.Visible = true;
             break;
           case MessageBoxButtons2.YesNo:
-            button1.Text = ImageMaster.Languages.Current.Language.NoButton;
+            button1.Text = Languages.Current.Language.NoButton;
             button1.Visible = true;
-            button2.Text = ImageMaster.Languages.Current.Language.YesButton;
+            button2.Text = Languages.Current.Language.YesButton;
             button2.Visible = true;
             break;
           case MessageBoxButtons2.RetryCancel:
-            button1.Text = ImageMaster.Languages.Current.Language.CancelButton;
+            button1.Text = Languages.Current.Language.CancelButton;
             button1.Visible = true;
-            button2.Text = ImageMaster.Languages.Current.Language.RetryButton;
+            button2.Text = Languages.Current.Language.RetryButton;
             button2.Visible = true;
             break;
           // Captions start empty; Create fills them afterwards through Button1Text to Button3Text.
@@ -310,7 +310,7 @@ namespace ImageMaster
     private void MessageBoxEx_Load(object sender, EventArgs e)
     {
       //assign the dont show again checkbox text
-      chkDoNotShow.Text = ImageMaster.Languages.Current.Language.DoNotShowMessage;
+      chkDoNotShow.Text = Languages.Current.Language.DoNotShowMessage;
 
       // The sound follows the icon chosen before showing: Error plays Hand, and None and Custom
       // play nothing.
