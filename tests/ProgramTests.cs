@@ -21,6 +21,11 @@ namespace Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
+        static ListView List(MainForm form)
+        {
+            return Ui.Find<ListView>(Ui.Find<ReaderControl>(form).Single()).Single();
+        }
+
         static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
@@ -35,7 +40,7 @@ namespace Tests
                 Assert.Equal(L.Title, form.Text);
                 var texts = Ui.Find<Control>(form).Select(c => c.Text).ToList();
                 Assert.Subset(texts.ToHashSet(), new[] { L.ReadTab, L.OpenButton, L.SelectAllButton, L.ExtractButton, L.ConvertButton }.ToHashSet());
-                var columns = Ui.Find<ListView>(form).Single().Columns.Cast<ColumnHeader>().Select(c => c.Text);
+                var columns = List(form).Columns.Cast<ColumnHeader>().Select(c => c.Text);
                 Assert.Equal(new[] { L.NameColumn, L.DateColumn, L.TypeColumn, L.SizeColumn }, columns);
             }
         }
@@ -52,7 +57,7 @@ namespace Tests
                 Assert.Equal(L.IsoRoot, root.Text);
                 Assert.Equal("docs", root.Nodes.Cast<TreeNode>().Single().Text);
                 Assert.Equal("sub", root.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
-                ListView list = Ui.Find<ListView>(form).Single();
+                ListView list = List(form);
                 Assert.Equal(new[] { "docs", "readme.txt" }, Names(list));
 
                 Assert.Equal(L.FileNotValidImageMessage, Ui.AnswerMessage(() => form.OpenImage(typeof(ProgramTests).Assembly.Location)));
@@ -70,7 +75,7 @@ namespace Tests
                 form.Show();
                 form.OpenImage(tree + ".udf");
                 Assert.Equal(L.UdfRoot, Ui.Find<TreeView>(form).Single().Nodes[0].Text);
-                Assert.Equal(new[] { "docs", "readme.txt" }, Names(Ui.Find<ListView>(form).Single()));
+                Assert.Equal(new[] { "docs", "readme.txt" }, Names(List(form)));
             }
         }
 
@@ -82,7 +87,7 @@ namespace Tests
                 form.Show();
                 form.OpenImage(Ui.MakeIso(Ui.MakeTree()));
                 TreeView tree = Ui.Find<TreeView>(form).Single();
-                ListView list = Ui.Find<ListView>(form).Single();
+                ListView list = List(form);
 
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 Assert.Equal(new[] { "sub", "data.bin" }, Names(list));
@@ -155,6 +160,40 @@ namespace Tests
                 Assert.Equal(L.FileNotValidImageMessage, Ui.AnswerMessage(() => converter.Show()));
             }
             Assert.False(File.Exists(Path.ChangeExtension(missing, ".iso")));
+        }
+
+        [Fact]
+        public void BuildWritesTheChosenFilesAndFoldersWithTheVolumeName()
+        {
+            string tree = Ui.MakeTree();
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Ui.Find<TabControl>(form).Single().SelectedIndex = 1;
+                Assert.Equal(L.AddFileOrDirectoryMessage, Ui.AnswerMessage(() => Ui.Button(form, L.BuildButton).PerformClick()));
+
+                form.AddItems(new[] { Path.Combine(tree, "readme.txt"), Path.Combine(tree, "docs") });
+                FileSystemsControl fileSystems = Ui.Find<FileSystemsControl>(form).Single();
+                fileSystems.VolumeName = "HOLIDAY";
+                Assert.Equal(L.CompleteMessage, Ui.AnswerMessage(() => form.BuildImage(tree + ".joliet")));
+                Assert.True(fileSystems.Enabled);
+                Ui.Find<CheckBox>(fileSystems).Single(c => c.Text == "Joliet").Checked = false;
+                Ui.AnswerMessage(() => form.BuildImage(tree + ".iso9660"));
+            }
+            using (ImageReader reader = new ImageReader(tree + ".joliet"))
+            {
+                Assert.Equal("HOLIDAY", reader.VolumeLabel);
+                Assert.Equal(new[] { "docs", "readme.txt" }, reader.Items.Select(i => i.Name));
+                Assert.Equal(new[] { "sub", "data.bin" }, reader.Items[0].Subitems.Select(i => i.Name));
+                string target = tree + ".out";
+                Directory.CreateDirectory(target);
+                reader.Extract(reader.Items[0], target);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(tree, "docs", "sub", "deep.txt")), File.ReadAllBytes(Path.Combine(target, "docs", "sub", "deep.txt")));
+            }
+            using (ImageReader reader = new ImageReader(tree + ".iso9660"))
+            {
+                Assert.Equal(new[] { "DOCS", "README.TXT" }, reader.Items.Select(i => i.Name));
+            }
         }
 
         [Fact]

@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 
 namespace ImageMaster
 {
     /// <summary>
-    /// The main window: reads images and opens the converter.
+    /// The main window: reads images, builds images from files and folders, and opens the
+    /// converter.
     /// </summary>
     public partial class MainForm : Form
     {
@@ -27,6 +29,15 @@ namespace ImageMaster
             this.btnExtract.Text = Languages.Current.Language.ExtractButton;
             this.btnConvert.Text = Languages.Current.Language.ConvertButton;
             this.readerMain.LoadLanguage();
+            this.tabWrite.Text = Languages.Current.Language.WriteTab;
+            this.colFullName.Text = Languages.Current.Language.FullNameColumn;
+            this.btnAddFile.Text = Languages.Current.Language.AddFileButton;
+            this.btnAddDirectory.Text = Languages.Current.Language.AddDirectoryButton;
+            this.btnRemove.Text = Languages.Current.Language.RemoveButton;
+            this.btnRemoveAll.Text = Languages.Current.Language.RemoveAllButton;
+            this.btnBuild.Text = Languages.Current.Language.BuildButton;
+            this.fileSystems.LoadLanguage();
+            this.fileSystems.MediaType = Languages.Current.Language.HardDiskMediaType;
         }
 
         internal void OpenImage(string fileName) {
@@ -77,6 +88,69 @@ namespace ImageMaster
                 dialog.Description = Languages.Current.Language.SelectExtractFolderMessage;
                 if (dialog.ShowDialog(this) == DialogResult.OK) {
                     ExtractSelected(dialog.SelectedPath);
+                }
+            }
+        }
+
+        internal void AddItems(IEnumerable<string> paths) {
+            foreach (string path in paths) {
+                lvwWrite.Items.Add(path);
+            }
+        }
+
+        internal void BuildImage(string destination) {
+            List<string> items = new List<string>();
+            foreach (ListViewItem item in lvwWrite.Items) {
+                items.Add(item.Text);
+            }
+            fileSystems.Enabled = false;
+            this.Cursor = Cursors.WaitCursor;
+            this.Refresh();
+            ImageWriter.Build(items, fileSystems.VolumeName, fileSystems.Joliet, destination);
+            this.Cursor = Cursors.Default;
+            fileSystems.Enabled = true;
+            MessageBox2.Show(this, Languages.Current.Language.CompleteMessage, this.Text, MessageBoxButtons2.Ok, MessageBoxIcons2.Asterisk);
+        }
+
+        private void btnAddFile_Click(object sender, EventArgs e) {
+            using (OpenFileDialog dialog = new OpenFileDialog()) {
+                dialog.Title = Languages.Current.Language.AddFileButton;
+                dialog.Multiselect = true;
+                if (dialog.ShowDialog(this) == DialogResult.OK) {
+                    AddItems(dialog.FileNames);
+                }
+            }
+        }
+
+        private void btnAddDirectory_Click(object sender, EventArgs e) {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog()) {
+                dialog.Description = Languages.Current.Language.SelectFolderToAddMessage;
+                if (dialog.ShowDialog(this) == DialogResult.OK) {
+                    AddItems(new string[] { dialog.SelectedPath });
+                }
+            }
+        }
+
+        private void btnRemove_Click(object sender, EventArgs e) {
+            foreach (ListViewItem item in lvwWrite.SelectedItems) {
+                lvwWrite.Items.Remove(item);
+            }
+        }
+
+        private void btnRemoveAll_Click(object sender, EventArgs e) {
+            lvwWrite.Items.Clear();
+        }
+
+        private void btnBuild_Click(object sender, EventArgs e) {
+            if (lvwWrite.Items.Count == 0) {
+                MessageBox2.Show(this, Languages.Current.Language.AddFileOrDirectoryMessage, this.Text, MessageBoxButtons2.Ok, MessageBoxIcons2.Exclamation);
+                return;
+            }
+            using (SaveFileDialog dialog = new SaveFileDialog()) {
+                dialog.Title = Languages.Current.Language.SaveAsButton;
+                dialog.Filter = Program.ISODialogFilter;
+                if (dialog.ShowDialog(this) == DialogResult.OK) {
+                    BuildImage(dialog.FileName);
                 }
             }
         }
