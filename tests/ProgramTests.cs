@@ -197,6 +197,34 @@ namespace Tests
         }
 
         [Fact]
+        public void ChoosingALanguageShowsTheWindowInItAndSavesIt()
+        {
+            string saved = ImageMaster.Properties.Settings.Default.Language;
+            Languages.ILanguage german = Languages.Current.GetLanguages().Single(l => l.Culture.Name == "de");
+            try
+            {
+                using (MainForm form = new MainForm())
+                {
+                    form.Show();
+                    Assert.Contains(L.SelectLanguageLink, Ui.Find<LinkLabel>(form).Select(l => l.Text));
+                    form.ChooseLanguage(german);
+                    Assert.Equal("Schreiben", Ui.Find<TabControl>(form).Single().TabPages[1].Text);
+                    Assert.Equal("Öffnen...", Ui.Button(form, german.OpenButton).Text);
+                    Assert.Equal(german.NameColumn, List(form).Columns[0].Text);
+                    Assert.Equal(german.FileSystemsGroup, Ui.Find<GroupBox>(form).Single().Text);
+                }
+                ImageMaster.Properties.Settings.Default.Reload();
+                Assert.Equal("de", ImageMaster.Properties.Settings.Default.Language);
+            }
+            finally
+            {
+                Languages.Current.Language = null;
+                ImageMaster.Properties.Settings.Default.Language = saved;
+                ImageMaster.Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
         public void ErrorDialogShowsTheException()
         {
             using (ErrorForm form = new ErrorForm(new InvalidOperationException("disc on fire")))

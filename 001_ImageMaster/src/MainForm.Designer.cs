@@ -17,6 +17,7 @@ namespace ImageMaster
         #region Windows Form Designer generated code
 
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             this.tabMain = new System.Windows.Forms.TabControl();
             this.tabRead = new System.Windows.Forms.TabPage();
             this.readerMain = new ImageMaster.ReaderControl();
@@ -35,6 +36,8 @@ namespace ImageMaster
             this.btnRemoveAll = new System.Windows.Forms.Button();
             this.btnBuild = new System.Windows.Forms.Button();
             this.fileSystems = new ImageMaster.FileSystemsControl();
+            this.lnkLanguage = new System.Windows.Forms.LinkLabel();
+            this.cmsLanguages = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tabMain.SuspendLayout();
             this.tabWrite.SuspendLayout();
             this.flpWrite.SuspendLayout();
@@ -216,12 +219,28 @@ namespace ImageMaster
             this.fileSystems.Size = new System.Drawing.Size(670, 90);
             this.fileSystems.TabIndex = 2;
             // 
+            // lnkLanguage
+            // 
+            this.lnkLanguage.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lnkLanguage.Location = new System.Drawing.Point(0, 441);
+            this.lnkLanguage.Name = "lnkLanguage";
+            this.lnkLanguage.Size = new System.Drawing.Size(684, 20);
+            this.lnkLanguage.TabIndex = 1;
+            this.lnkLanguage.TabStop = true;
+            this.lnkLanguage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkLanguage_LinkClicked);
+            // 
+            // cmsLanguages
+            // 
+            this.cmsLanguages.Name = "cmsLanguages";
+            this.cmsLanguages.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.cmsLanguages_ItemClicked);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(684, 441);
+            this.ClientSize = new System.Drawing.Size(684, 461);
             this.Controls.Add(this.tabMain);
+            this.Controls.Add(this.lnkLanguage);
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.tabMain.ResumeLayout(false);
@@ -254,5 +273,7 @@ namespace ImageMaster
         private System.Windows.Forms.Button btnRemoveAll;
         private System.Windows.Forms.Button btnBuild;
         private ImageMaster.FileSystemsControl fileSystems;
+        private System.Windows.Forms.LinkLabel lnkLanguage;
+        private System.Windows.Forms.ContextMenuStrip cmsLanguages;
     }
 }

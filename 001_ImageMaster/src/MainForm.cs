@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace ImageMaster
 {
     /// <summary>
-    /// The main window: reads images, builds images from files and folders, and opens the
-    /// converter.
+    /// The main window: reads images, builds images from files and folders, opens the converter
+    /// and chooses the language.
     /// </summary>
     public partial class MainForm : Form
     {
@@ -38,6 +38,29 @@ namespace ImageMaster
             this.btnBuild.Text = Languages.Current.Language.BuildButton;
             this.fileSystems.LoadLanguage();
             this.fileSystems.MediaType = Languages.Current.Language.HardDiskMediaType;
+            this.lnkLanguage.Text = Languages.Current.Language.SelectLanguageLink;
+        }
+
+        /// <summary>
+        /// Uses the language from now on, saves its culture name and shows the window in it.
+        /// </summary>
+        internal void ChooseLanguage(Languages.ILanguage language) {
+            Languages.Current.Language = language;
+            Properties.Settings.Default.Language = language.Culture.Name;
+            Properties.Settings.Default.Save();
+            LoadLanguage();
+        }
+
+        private void lnkLanguage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            cmsLanguages.Items.Clear();
+            foreach (Languages.ILanguage language in Languages.Current.GetLanguages()) {
+                cmsLanguages.Items.Add(language.ToString()).Tag = language;
+            }
+            cmsLanguages.Show(lnkLanguage, 0, lnkLanguage.Height);
+        }
+
+        private void cmsLanguages_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
+            ChooseLanguage((Languages.ILanguage)e.ClickedItem.Tag);
         }
 
         internal void OpenImage(string fileName) {

@@ -55,23 +55,24 @@ namespace ImageMaster
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
 
             string[] commandLines = Environment.GetCommandLineArgs();
+            // The saved language serves the main window and the converter alike.
+            List<Languages.ILanguage> systemLangs = Languages.Current.GetLanguages();
+            foreach (Languages.ILanguage sysLang in systemLangs)
+            {
+                // The saved language is matched by culture name, ignoring case. If nothing
+                // matches, the current language is left as it is.
+                if (string.Equals(sysLang.Culture.Name, Properties.Settings.Default.Language, StringComparison.OrdinalIgnoreCase))
+                {
+                    Languages.Current.Language = sysLang;
+                    break;
+                }
+            }
+
             // Element 0 of GetCommandLineArgs is the executable path, so the switch must be at
             // index 1 and the optional image path at index 2. Any other first argument opens the
             // main window.
             if (commandLines.Length > 1 && string.Equals(commandLines[1], "/convert", StringComparison.OrdinalIgnoreCase))
             {
-                List<Languages.ILanguage> systemLangs = Languages.Current.GetLanguages();
-                foreach (Languages.ILanguage sysLang in systemLangs)
-                {
-                    // The saved language is matched by culture name, ignoring case. If nothing
-                    // matches, the current language is left as it is.
-                    if (string.Equals(sysLang.Culture.Name, Properties.Settings.Default.Language, StringComparison.OrdinalIgnoreCase))
-                    {
-                        Languages.Current.Language = sysLang;
-                        break;
-                    }
-                }
-
                 ConverterForm converter = new ConverterForm();
                 // Turned on because this converter runs as the only window of the process and
                 // needs its own taskbar entry and minimize box.
