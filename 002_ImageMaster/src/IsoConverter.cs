@@ -45,13 +45,14 @@ namespace ImageMaster
                 input.Position = descriptor + 80;
                 long sectors = new BinaryReader(input).ReadUInt32();
 
-                byte[] buffer = new byte[UserDataSize];
+                // The track is read in one pass, a whole sector at a time.
+                byte[] buffer = new byte[sectorSize];
+                input.Position = trackStart;
                 using (FileStream output = new FileStream(destination, FileMode.Create, FileAccess.Write, FileShare.None, 1 << 16)) {
                     for (long sector = 0; sector < sectors; sector++) {
-                        input.Position = trackStart + sector * sectorSize + userDataOffset;
                         int read = ReadFully(input, buffer);
-                        output.Write(buffer, 0, read);
-                        if (read < UserDataSize) {
+                        output.Write(buffer, userDataOffset, Math.Min(UserDataSize, Math.Max(0, read - userDataOffset)));
+                        if (read < sectorSize) {
                             break;
                         }
                     }
