@@ -32,8 +32,14 @@ namespace ImageMaster
             {
                 RegistryKey registry = Registry.ClassesRoot;
                 // A missing key or value throws here and is handled by the catch.
-                string className = registry.OpenSubKey(extension).GetValue(string.Empty).ToString();
-                retVal = registry.OpenSubKey(className).GetValue(string.Empty).ToString();
+                using (RegistryKey extensionKey = registry.OpenSubKey(extension))
+                {
+                    string className = extensionKey.GetValue(string.Empty).ToString();
+                    using (RegistryKey classKey = registry.OpenSubKey(className))
+                    {
+                        retVal = classKey.GetValue(string.Empty).ToString();
+                    }
+                }
                 registry.Close();
                 return retVal;
             }

@@ -573,7 +573,9 @@ namespace ImageMaster
       msg.DefaultButton = button;
       msg.Image = image;
       // Blocks until a button is pressed, since FormClosing refuses every other way of closing.
-      return msg.ShowDialog(owner);
+      DialogResult2 result = msg.ShowDialog(owner);
+      msg.Dispose();
+      return result;
     }
 
     private static DialogResult2 Create(IWin32Window owner, string text, string title, MessageBoxButtons2 buttons, MessageBoxIcons2 icon, System.Windows.Forms.MessageBoxDefaultButton button, string button1Text, string button2Text, string button3Text, Image image, out bool doNotShowAgainResult)
@@ -594,6 +596,7 @@ namespace ImageMaster
       // A form shown modally is hidden, not disposed, when it closes, so the checkbox state can
       // still be read here.
       doNotShowAgainResult = msg.DoNotShowAgain;
+      msg.Dispose();
       return result;
     }
     #endregion
